@@ -20,7 +20,7 @@ namespace IxreVio
           languageCulture = new CultureInfo(obj.LanguageCulture.Name);
           distributors = new List<string>();
 
-          foreach(string distributor in obj.Distributors)
+          foreach(string distributor in obj.Distributors ?? new List<string>())
           {
             distributorToAdd = distributor;
             distributors.Add(distributorToAdd);
