@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.IO;
-using Microsoft.VisualC;
 
 namespace IxreVio
 {
@@ -11,15 +10,12 @@ namespace IxreVio
 		/// </summary>
 		public static Image DeepCopyImage(Image imageIn)
 		{
-			byte[] array = null;
-			array = ImageToByteArray(imageIn);
-			return ByteArrayToImage(array);
+			return ByteArrayToImage(ImageToByteArray(imageIn));
 		}
 
 		public static byte[] ImageToByteArray(Image imageIn)
 		{
-			MemoryStream memoryStream = null;
-			memoryStream = new MemoryStream();
+			MemoryStream memoryStream = new MemoryStream();
 			// Saving in RawFormat keeps the source encoding, so the bytes decode back to the same
 			// format.
 			imageIn.Save(memoryStream, imageIn.RawFormat);
@@ -28,22 +24,14 @@ namespace IxreVio
 
 		public static Image ByteArrayToImage(byte[] byteArrayIn)
 		{
-			Image result = null;
-			MemoryStream memoryStream = null;
-			result = null;
 			// The stream is left open because GDI+ keeps reading from it during the image's
 			// lifetime.
-			memoryStream = new MemoryStream(byteArrayIn);
-			return result = Image.FromStream(memoryStream);
+			return Image.FromStream(new MemoryStream(byteArrayIn));
 		}
 
 		public static Icon ByteArrayToIcon(byte[] byteArrayIn)
 		{
-			Icon result = null;
-			MemoryStream memoryStream = null;
-			result = null;
-			memoryStream = new MemoryStream(byteArrayIn);
-			return result = new Icon(memoryStream);
+			return new Icon(new MemoryStream(byteArrayIn));
 		}
 	}
 }
