@@ -16,14 +16,12 @@ namespace IxreVio
         /// </summary>
         public LanguageRecord(LanguageRecord obj)
         {
-          string distributorToAdd;
           languageCulture = new CultureInfo(obj.LanguageCulture.Name);
           distributors = new List<string>();
 
           foreach(string distributor in obj.Distributors ?? new List<string>())
           {
-            distributorToAdd = distributor;
-            distributors.Add(distributorToAdd);
+            distributors.Add(distributor);
           }        
         }
 

@@ -25,7 +25,7 @@ namespace IxreVio
     /// </summary>
     public void SaveString(string key, string str)
     {
-      messageTable.Add((object)key, (object)str);
+      messageTable.Add(key, str);
 
     }
 
