@@ -109,13 +109,11 @@ namespace IxreVio
 			ParameterList = new ParameterRecord[0];
 			if (obj.ParameterList != null)
 			{
-				ParameterRecord[] parameterList = obj.ParameterList;
-				for (int i = 0; i < parameterList.Length; i++)
+				foreach (ParameterRecord parameter in obj.ParameterList)
 				{
-					ParameterRecord obj2 = parameterList[i];
 					// Grows by one per item, reallocating each time; the order matches the source.
 					Array.Resize(ref ParameterList, ParameterList.Length + 1);
-					ParameterList[ParameterList.Length - 1] = new ParameterRecord(obj2);
+					ParameterList[ParameterList.Length - 1] = new ParameterRecord(parameter);
 				}
 			}
 			if (obj.FLCIndexList != null)

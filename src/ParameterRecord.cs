@@ -111,12 +111,12 @@ namespace IxreVio
             // Each inner list is rebuilt so the copy shares no list with the source.
             foreach (List<string> textOptionTranslation in obj.TextOptionTranslations)
             {
-                List<string> item1 = new List<string>();
+                List<string> optionTranslations = new List<string>();
                 foreach (string str in textOptionTranslation)
                 {
-                    item1.Add(str);
+                    optionTranslations.Add(str);
                 }
-                textOptionTranslations.Add(item1);
+                textOptionTranslations.Add(optionTranslations);
             }
         }
 

@@ -21,23 +21,21 @@ namespace IxreVio
 		/// </summary>
 		public PlatformRecord(PlatformRecord obj, string distributorCode)
 		{
-			List<ProductRecord> list = null;
 			ProjectName = obj.ProjectName;
 			if (obj.ProductList != null)
 			{
-				list = new List<ProductRecord>();
-				ProductRecord[] productList = obj.ProductList;
-				foreach (ProductRecord productRecord2 in productList)
+				List<ProductRecord> distributorProducts = new List<ProductRecord>();
+				foreach (ProductRecord product in obj.ProductList)
 				{
-					if (productRecord2.DistributorCode == distributorCode)
+					if (product.DistributorCode == distributorCode)
 					{
-						list.Add(productRecord2);
+						distributorProducts.Add(product);
 					}
 				}
-				ProductList = new ProductRecord[list.Count];
-				for (int j = 0; j < list.Count; j++)
+				ProductList = new ProductRecord[distributorProducts.Count];
+				for (int i = 0; i < distributorProducts.Count; i++)
 				{
-					ProductList[j] = new ProductRecord(list[j]);
+					ProductList[i] = new ProductRecord(distributorProducts[i]);
 				}
 			}
 			RecordChanged = false;

@@ -140,9 +140,9 @@ namespace IxreVio
 			if (obj.ParameterSets != null)
 			{
 				ParameterSets = new List<ParameterSet>();
-				foreach (ParameterSet parameterSet2 in obj.ParameterSets)
+				foreach (ParameterSet parameterSet in obj.ParameterSets)
 				{
-					ParameterSets.Add(new ParameterSet(parameterSet2));
+					ParameterSets.Add(new ParameterSet(parameterSet));
 				}
 			}
 			if (obj.ModelRecords != null)
@@ -157,9 +157,9 @@ namespace IxreVio
 			if (obj.RegisteredParameters != null)
 			{
 				RegisteredParameters = new List<RegisteredParameter>();
-				foreach (RegisteredParameter registeredParameter2 in obj.RegisteredParameters)
+				foreach (RegisteredParameter registeredParameter in obj.RegisteredParameters)
 				{
-					RegisteredParameters.Add(new RegisteredParameter(registeredParameter2));
+					RegisteredParameters.Add(new RegisteredParameter(registeredParameter));
 				}
 			}
 			if (obj.ProductImage != null)
