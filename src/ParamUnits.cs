@@ -48,24 +48,24 @@ namespace IxreVio
 		{
 			// Size 18 covers codes 0 to 17; a higher code would throw.
 			UnitText = new string[18];
-			UnitText[0] = "Dimensionless";
-			UnitText[1] = "%";
-			UnitText[2] = "% FLC";
-			UnitText[3] = "% Temp";
-			UnitText[4] = "Year";
-			UnitText[5] = "Month:Day";
-			UnitText[6] = "Hours:Mins";
-			UnitText[7] = "Seconds";
-			UnitText[8] = "Amps";
-			UnitText[9] = "Volts";
-			UnitText[10] = "Degrees C";
-			UnitText[11] = "Bits";
-			UnitText[12] = "Minutes";
-			UnitText[13] = "Minutes:Seconds";
-			UnitText[14] = "Milliseconds";
-			UnitText[15] = "Option List";
-			UnitText[16] = "Watts";
-			UnitText[17] = "Degrees";
+			UnitText[DIMENSIONLESS] = "Dimensionless";
+			UnitText[PERCENTAGE] = "%";
+			UnitText[PERCENTAGE_FLC] = "% FLC";
+			UnitText[PERCENTAGE_TEMP] = "% Temp";
+			UnitText[YEAR] = "Year";
+			UnitText[MONTH_DAY] = "Month:Day";
+			UnitText[HOURS_MINS] = "Hours:Mins";
+			UnitText[SECONDS] = "Seconds";
+			UnitText[AMPS] = "Amps";
+			UnitText[VOLTS] = "Volts";
+			UnitText[DEGREES_C] = "Degrees C";
+			UnitText[BITS] = "Bits";
+			UnitText[MINUTES] = "Minutes";
+			UnitText[MINS_SECONDS] = "Minutes:Seconds";
+			UnitText[MILLISECONDS] = "Milliseconds";
+			UnitText[OPTION_TEXT] = "Option List";
+			UnitText[WATTS] = "Watts";
+			UnitText[DEGREES] = "Degrees";
 		}
 	}
 }
